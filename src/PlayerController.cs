@@ -38,5 +38,6 @@ Vector3 horzvelocity = rigidbody.velocity - Vector3.Project(rigidbody.velocity, 
 float factor = horzvelocity.magnitude;
 // With the defaults, speed 8 gives 0.2*(8-3)=1; any speed of 3 or less clamps to 0.
 float factor2 = Mathf.Clamp(scalingfactor * (factor - minfactor),0,1);
+RenderSettings.ambientLight = Color.Lerp(defaultambientlight, targetambientlight, factor2);
 }
 }
