@@ -35,9 +35,9 @@ if(Input.GetKeyDown(KeyCode.R))
 // Removing the vertical component leaves horizontal speed, so velocity (3,4,0) gives a magnitude
 // of 3.
 Vector3 horzvelocity = rigidbody.velocity - Vector3.Project(rigidbody.velocity, new Vector3(0,1,0));
-float factor = horzvelocity.magnitude;
+float speed = horzvelocity.magnitude;
 // With the defaults, speed 8 gives 0.2*(8-3)=1; any speed of 3 or less clamps to 0.
-float factor2 = Mathf.Clamp(scalingfactor * (factor - minfactor),0,1);
-RenderSettings.ambientLight = Color.Lerp(defaultambientlight, targetambientlight, factor2);
+float factor = Mathf.Clamp(scalingfactor * (speed - minfactor),0,1);
+RenderSettings.ambientLight = Color.Lerp(defaultambientlight, targetambientlight, factor);
 }
 }
